@@ -49,7 +49,7 @@ namespace ASP {
                 // The code-behind is a VB file. The base class PAssessment_PreAdmisionHistory and
                 // its event wiring live there.
                 dependencies[1] = "~/PAssessment/PreAdmisionHistory.aspx.vb";
-                global::ASP.passessment_preadmisionhistory_aspx.__fileDependencies = global::ASP.passessment_preadmisionhistory_aspx.GetWrappedFileDependencies(dependencies);
+                global::ASP.passessment_preadmisionhistory_aspx.__fileDependencies = this.GetWrappedFileDependencies(dependencies);
                 global::ASP.passessment_preadmisionhistory_aspx.__initialized = true;
             }
             // ScriptTimeout is in seconds, so 30000000 is about 347 days (30000000 / 86400). In
