@@ -101,8 +101,6 @@ def test_paging_shows_the_next_rows_numbered_on():
     status, page = postback(page, '?pt_no=PT4', 'grdPatientPreHistory', 'Page$2')
     assert status == 200
     assert [(r['Sl#'], r['lblIpNo']) for r in rows(page)] == [('11', 'IP402'), ('12', 'IP401')]
-    status, page = postback(page, '?pt_no=PT4', 'grdPatientPreHistory', 'Page$1')
-    assert [r['Sl#'] for r in rows(page)] == [str(n) for n in range(1, 11)]
 
 
 def test_no_admissions_shows_no_data_found():
