@@ -16,7 +16,7 @@ sed -i "s/Port=3307;/Port=$DB_PORT;/" "$STATE/site/web.config"
 [ -d "$STATE/db" ] || mariadb-install-db --no-defaults --datadir="$STATE/db" --auth-root-authentication-method=normal >"$STATE/db-install.log"
 mariadbd --no-defaults --datadir="$STATE/db" --socket="$STATE/db.sock" --port="$DB_PORT" --bind-address=127.0.0.1 --user=root 2>"$STATE/db.log" &
 for i in $(seq 60); do mariadb-admin --no-defaults -S "$STATE/db.sock" -u root ping >/dev/null 2>&1 && break; sleep 0.5; done
-mariadb --no-defaults -S "$STATE/db.sock" -u root -e 'CREATE DATABASE IF NOT EXISTS emr'
+mariadb --no-defaults -S "$STATE/db.sock" -u root -e 'CREATE DATABASE IF NOT EXISTS emr CHARACTER SET utf8mb4'
 mariadb --no-defaults -S "$STATE/db.sock" -u root emr <db/schema.sql
 
 fastcgi-mono-server4 /applications=/:"$STATE/site" /socket=tcp:127.0.0.1:"$FCGI_PORT" >"$STATE/fastcgi.log" 2>&1 &

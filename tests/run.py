@@ -19,7 +19,7 @@ def free_port():
 def admit(*rows):
     """Loads admissions (dicts of COLUMNS; missing ones NULL) as data, through LOAD DATA."""
     path = os.path.join(STATE, 'rows.tsv')
-    with open(path, 'w') as f:
+    with open(path, 'w', encoding='utf-8') as f:
         for row in rows:
             f.write('\t'.join('\\N' if row.get(c) is None else str(row[c]) for c in COLUMNS) + '\n')
     subprocess.run(['mariadb', '--no-defaults', '--local-infile=1', '-S', os.path.join(STATE, 'db.sock'), '-u', 'root', 'emr',
@@ -61,7 +61,7 @@ def test_page_answers_with_title_and_grid_container():
 
 
 def test_history_lists_one_patients_admissions_newest_first():
-    old = dict(IP_NO='IP101', pt_no='PT1', PatientName='Asha Rao', ns='W2', BedNo='14', RoomCategory='General',
+    old = dict(IP_NO='IP101', pt_no='PT1', PatientName='आशा राव', ns='W2', BedNo='14', RoomCategory='General',
                IPD_DATE='2026-03-01 10:30:00', DischargeDate='2026-03-06 09:00:00', insurance='Star Health',
                balencelimitedamt='1200.50', netamount='5400.00', patientpayable='4200.00', advanceamount='1000.00',
                Concession='150.25', creditlimit='3000.00', CUSTOMERNAME='Star Corp', Reason='Fever',
@@ -77,7 +77,7 @@ def test_history_lists_one_patients_admissions_newest_first():
     assert (shown[1]['lblNS'], shown[1]['Label1'], shown[1]['lblBedno']) == ('W2', '-', '14')
     assert shown[1]['lblCurrentStay'] == '5' and shown[0]['lblCurrentStay'] == '4'
     assert shown[0]['lblDiscDate'] == '' and '2026' in shown[1]['lblDiscDate'] and '2026' in shown[1]['lblIpDate']
-    expected = dict(lblPtNo='PT1', lblPtName='Asha Rao', lblRoomCategory='General', lblInsurance='Star Health',
+    expected = dict(lblPtNo='PT1', lblPtName='आशा राव', lblRoomCategory='General', lblInsurance='Star Health',
                     lblBalenceLimitdAmt='1200.50', lblNetAmt='5400.00', lblPatPay='4200.00', lblAdvAmt='1000.00',
                     lblConcession='150.25', lblCreditAmt='3000.00', lblCustName='Star Corp', lblAdmnReason='Fever',
                     lblDisStatus='Discharged', lblPaymentMode='Cash')
