@@ -66,9 +66,7 @@ namespace ASP {
         /// </summary>
         protected override bool SupportAutoEvents {
             get {
-                bool supportAutoEventsRetVal;
-                supportAutoEventsRetVal = false;
-                return supportAutoEventsRetVal;
+                return false;
             }
         }
         
@@ -1714,9 +1712,7 @@ namespace ASP {
         
         [global::System.Diagnostics.DebuggerNonUserCode()]
         public override int GetTypeHashCode() {
-            int typeHashCodeRetVal;
-            typeHashCodeRetVal = -847160820;
-            return typeHashCodeRetVal;
+            return -847160820;
         }
         
         [global::System.Diagnostics.DebuggerNonUserCode()]
