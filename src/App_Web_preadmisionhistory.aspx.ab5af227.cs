@@ -320,9 +320,7 @@ namespace ASP {
         /// </summary>
         public void @__DataBinding__control21(object sender, global::System.EventArgs e) {
             global::System.Web.UI.WebControls.Label @__ctrl;
-            global::System.Web.UI.IDataItemContainer BindingContainer;
             @__ctrl = ((global::System.Web.UI.WebControls.Label)(sender));
-            BindingContainer = ((global::System.Web.UI.IDataItemContainer)(@__ctrl.BindingContainer));
             // Eval formats the value with CurrentCulture, so the displayed text follows the
             // request culture.
             @__ctrl.Text = System.Convert.ToString(this.Eval("pt_no"), global::System.Globalization.CultureInfo.CurrentCulture);
@@ -384,9 +382,7 @@ namespace ASP {
         /// </summary>
         public void @__DataBinding__control26(object sender, global::System.EventArgs e) {
             global::System.Web.UI.WebControls.Label @__ctrl;
-            global::System.Web.UI.IDataItemContainer BindingContainer;
             @__ctrl = ((global::System.Web.UI.WebControls.Label)(sender));
-            BindingContainer = ((global::System.Web.UI.IDataItemContainer)(@__ctrl.BindingContainer));
             @__ctrl.Text = System.Convert.ToString(this.Eval("IP_NO"), global::System.Globalization.CultureInfo.CurrentCulture);
         }
         
@@ -445,9 +441,7 @@ namespace ASP {
         /// </summary>
         public void @__DataBinding__control31(object sender, global::System.EventArgs e) {
             global::System.Web.UI.WebControls.Label @__ctrl;
-            global::System.Web.UI.IDataItemContainer BindingContainer;
             @__ctrl = ((global::System.Web.UI.WebControls.Label)(sender));
-            BindingContainer = ((global::System.Web.UI.IDataItemContainer)(@__ctrl.BindingContainer));
             @__ctrl.Text = System.Convert.ToString(this.Eval("PatientName"), global::System.Globalization.CultureInfo.CurrentCulture);
         }
         
@@ -507,9 +501,7 @@ namespace ASP {
         /// </summary>
         public void @__DataBinding__control36(object sender, global::System.EventArgs e) {
             global::System.Web.UI.WebControls.Label @__ctrl;
-            global::System.Web.UI.IDataItemContainer BindingContainer;
             @__ctrl = ((global::System.Web.UI.WebControls.Label)(sender));
-            BindingContainer = ((global::System.Web.UI.IDataItemContainer)(@__ctrl.BindingContainer));
             @__ctrl.Text = System.Convert.ToString(this.Eval("ns"), global::System.Globalization.CultureInfo.CurrentCulture);
         }
         
@@ -545,9 +537,7 @@ namespace ASP {
         /// </summary>
         public void @__DataBinding__control38(object sender, global::System.EventArgs e) {
             global::System.Web.UI.WebControls.Label @__ctrl;
-            global::System.Web.UI.IDataItemContainer BindingContainer;
             @__ctrl = ((global::System.Web.UI.WebControls.Label)(sender));
-            BindingContainer = ((global::System.Web.UI.IDataItemContainer)(@__ctrl.BindingContainer));
             @__ctrl.Text = System.Convert.ToString(this.Eval("BedNo"), global::System.Globalization.CultureInfo.CurrentCulture);
         }
         
@@ -614,9 +604,7 @@ namespace ASP {
         /// </summary>
         public void @__DataBinding__control43(object sender, global::System.EventArgs e) {
             global::System.Web.UI.WebControls.Label @__ctrl;
-            global::System.Web.UI.IDataItemContainer BindingContainer;
             @__ctrl = ((global::System.Web.UI.WebControls.Label)(sender));
-            BindingContainer = ((global::System.Web.UI.IDataItemContainer)(@__ctrl.BindingContainer));
             @__ctrl.Text = System.Convert.ToString(this.Eval("RoomCategory"), global::System.Globalization.CultureInfo.CurrentCulture);
         }
         
@@ -676,9 +664,7 @@ namespace ASP {
         /// </summary>
         public void @__DataBinding__control48(object sender, global::System.EventArgs e) {
             global::System.Web.UI.WebControls.Label @__ctrl;
-            global::System.Web.UI.IDataItemContainer BindingContainer;
             @__ctrl = ((global::System.Web.UI.WebControls.Label)(sender));
-            BindingContainer = ((global::System.Web.UI.IDataItemContainer)(@__ctrl.BindingContainer));
             @__ctrl.Text = System.Convert.ToString(this.Eval("IPD_DATE"), global::System.Globalization.CultureInfo.CurrentCulture);
         }
         
@@ -738,9 +724,7 @@ namespace ASP {
         /// </summary>
         public void @__DataBinding__control53(object sender, global::System.EventArgs e) {
             global::System.Web.UI.WebControls.Label @__ctrl;
-            global::System.Web.UI.IDataItemContainer BindingContainer;
             @__ctrl = ((global::System.Web.UI.WebControls.Label)(sender));
-            BindingContainer = ((global::System.Web.UI.IDataItemContainer)(@__ctrl.BindingContainer));
             @__ctrl.Text = System.Convert.ToString(this.Eval("difdays"), global::System.Globalization.CultureInfo.CurrentCulture);
         }
         
@@ -800,9 +784,7 @@ namespace ASP {
         /// </summary>
         public void @__DataBinding__control58(object sender, global::System.EventArgs e) {
             global::System.Web.UI.WebControls.Label @__ctrl;
-            global::System.Web.UI.IDataItemContainer BindingContainer;
             @__ctrl = ((global::System.Web.UI.WebControls.Label)(sender));
-            BindingContainer = ((global::System.Web.UI.IDataItemContainer)(@__ctrl.BindingContainer));
             @__ctrl.Text = System.Convert.ToString(this.Eval("DischargeDate"), global::System.Globalization.CultureInfo.CurrentCulture);
         }
         
@@ -861,9 +843,7 @@ namespace ASP {
         /// </summary>
         public void @__DataBinding__control63(object sender, global::System.EventArgs e) {
             global::System.Web.UI.WebControls.Label @__ctrl;
-            global::System.Web.UI.IDataItemContainer BindingContainer;
             @__ctrl = ((global::System.Web.UI.WebControls.Label)(sender));
-            BindingContainer = ((global::System.Web.UI.IDataItemContainer)(@__ctrl.BindingContainer));
             @__ctrl.Text = System.Convert.ToString(this.Eval("insurance"), global::System.Globalization.CultureInfo.CurrentCulture);
         }
         
@@ -923,9 +903,7 @@ namespace ASP {
         /// </summary>
         public void @__DataBinding__control68(object sender, global::System.EventArgs e) {
             global::System.Web.UI.WebControls.Label @__ctrl;
-            global::System.Web.UI.IDataItemContainer BindingContainer;
             @__ctrl = ((global::System.Web.UI.WebControls.Label)(sender));
-            BindingContainer = ((global::System.Web.UI.IDataItemContainer)(@__ctrl.BindingContainer));
             // The value is formatted only by Convert.ToString with CurrentCulture. There is no
             // currency symbol or fixed number of decimals; a decimal keeps the scale it came with.
             @__ctrl.Text = System.Convert.ToString(this.Eval("balencelimitedamt"), global::System.Globalization.CultureInfo.CurrentCulture);
@@ -986,9 +964,7 @@ namespace ASP {
         /// </summary>
         public void @__DataBinding__control73(object sender, global::System.EventArgs e) {
             global::System.Web.UI.WebControls.Label @__ctrl;
-            global::System.Web.UI.IDataItemContainer BindingContainer;
             @__ctrl = ((global::System.Web.UI.WebControls.Label)(sender));
-            BindingContainer = ((global::System.Web.UI.IDataItemContainer)(@__ctrl.BindingContainer));
             @__ctrl.Text = System.Convert.ToString(this.Eval("netamount"), global::System.Globalization.CultureInfo.CurrentCulture);
         }
         
@@ -1047,9 +1023,7 @@ namespace ASP {
         /// </summary>
         public void @__DataBinding__control78(object sender, global::System.EventArgs e) {
             global::System.Web.UI.WebControls.Label @__ctrl;
-            global::System.Web.UI.IDataItemContainer BindingContainer;
             @__ctrl = ((global::System.Web.UI.WebControls.Label)(sender));
-            BindingContainer = ((global::System.Web.UI.IDataItemContainer)(@__ctrl.BindingContainer));
             @__ctrl.Text = System.Convert.ToString(this.Eval("patientpayable"), global::System.Globalization.CultureInfo.CurrentCulture);
         }
         
@@ -1108,9 +1082,7 @@ namespace ASP {
         /// </summary>
         public void @__DataBinding__control83(object sender, global::System.EventArgs e) {
             global::System.Web.UI.WebControls.Label @__ctrl;
-            global::System.Web.UI.IDataItemContainer BindingContainer;
             @__ctrl = ((global::System.Web.UI.WebControls.Label)(sender));
-            BindingContainer = ((global::System.Web.UI.IDataItemContainer)(@__ctrl.BindingContainer));
             @__ctrl.Text = System.Convert.ToString(this.Eval("advanceamount"), global::System.Globalization.CultureInfo.CurrentCulture);
         }
         
@@ -1169,9 +1141,7 @@ namespace ASP {
         /// </summary>
         public void @__DataBinding__control88(object sender, global::System.EventArgs e) {
             global::System.Web.UI.WebControls.Label @__ctrl;
-            global::System.Web.UI.IDataItemContainer BindingContainer;
             @__ctrl = ((global::System.Web.UI.WebControls.Label)(sender));
-            BindingContainer = ((global::System.Web.UI.IDataItemContainer)(@__ctrl.BindingContainer));
             @__ctrl.Text = System.Convert.ToString(this.Eval("Concession"), global::System.Globalization.CultureInfo.CurrentCulture);
         }
         
@@ -1230,9 +1200,7 @@ namespace ASP {
         /// </summary>
         public void @__DataBinding__control93(object sender, global::System.EventArgs e) {
             global::System.Web.UI.WebControls.Label @__ctrl;
-            global::System.Web.UI.IDataItemContainer BindingContainer;
             @__ctrl = ((global::System.Web.UI.WebControls.Label)(sender));
-            BindingContainer = ((global::System.Web.UI.IDataItemContainer)(@__ctrl.BindingContainer));
             @__ctrl.Text = System.Convert.ToString(this.Eval("creditlimit"), global::System.Globalization.CultureInfo.CurrentCulture);
         }
         
@@ -1291,9 +1259,7 @@ namespace ASP {
         /// </summary>
         public void @__DataBinding__control98(object sender, global::System.EventArgs e) {
             global::System.Web.UI.WebControls.Label @__ctrl;
-            global::System.Web.UI.IDataItemContainer BindingContainer;
             @__ctrl = ((global::System.Web.UI.WebControls.Label)(sender));
-            BindingContainer = ((global::System.Web.UI.IDataItemContainer)(@__ctrl.BindingContainer));
             @__ctrl.Text = System.Convert.ToString(this.Eval("CUSTOMERNAME"), global::System.Globalization.CultureInfo.CurrentCulture);
         }
         
@@ -1352,9 +1318,7 @@ namespace ASP {
         /// </summary>
         public void @__DataBinding__control103(object sender, global::System.EventArgs e) {
             global::System.Web.UI.WebControls.Label @__ctrl;
-            global::System.Web.UI.IDataItemContainer BindingContainer;
             @__ctrl = ((global::System.Web.UI.WebControls.Label)(sender));
-            BindingContainer = ((global::System.Web.UI.IDataItemContainer)(@__ctrl.BindingContainer));
             @__ctrl.Text = System.Convert.ToString(this.Eval("Reason"), global::System.Globalization.CultureInfo.CurrentCulture);
         }
         
@@ -1413,9 +1377,7 @@ namespace ASP {
         /// </summary>
         public void @__DataBinding__control108(object sender, global::System.EventArgs e) {
             global::System.Web.UI.WebControls.Label @__ctrl;
-            global::System.Web.UI.IDataItemContainer BindingContainer;
             @__ctrl = ((global::System.Web.UI.WebControls.Label)(sender));
-            BindingContainer = ((global::System.Web.UI.IDataItemContainer)(@__ctrl.BindingContainer));
             @__ctrl.Text = System.Convert.ToString(this.Eval("disstatus"), global::System.Globalization.CultureInfo.CurrentCulture);
         }
         
@@ -1474,9 +1436,7 @@ namespace ASP {
         /// </summary>
         public void @__DataBinding__control113(object sender, global::System.EventArgs e) {
             global::System.Web.UI.WebControls.Label @__ctrl;
-            global::System.Web.UI.IDataItemContainer BindingContainer;
             @__ctrl = ((global::System.Web.UI.WebControls.Label)(sender));
-            BindingContainer = ((global::System.Web.UI.IDataItemContainer)(@__ctrl.BindingContainer));
             @__ctrl.Text = System.Convert.ToString(this.Eval("paymode"), global::System.Globalization.CultureInfo.CurrentCulture);
         }
         
